@@ -760,7 +760,7 @@ namespace ADXL345_Development_Board
 
 				for (int i = 0; i < 24; i++)
 				{
-					myLine = new ArrowObj(Color.Black, 0, 0, 0, (float)plist[0][i].X, (float)plist[0][i].Y);
+					myLine = new ArrowObj(Color.Black, 0, 0, 0, (float)plist[limit - 1][i].X, (float)plist[limit - 1][i].Y);
 					myLine.Line.Style = System.Drawing.Drawing2D.DashStyle.Custom;
 					myLine.Line.DashOn = 1;
 					myLine.Line.DashOff = 4;
