@@ -1,5 +1,7 @@
+using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ADXL345_Development_Board.Properties;
 using Xunit;
@@ -15,8 +17,12 @@ namespace ADXL345_Development_Board.Tests
 	{
 		private frmOptions OpenOptions()
 		{
+			Message f5 = Message.Create(main.Handle, 0x100, (IntPtr)Keys.F5, IntPtr.Zero);
 			Open(TwoSessions);
-			Click("optionsToolStripMenuItem");
+
+			// F5, then the menu: the open Options form is focused, not opened again
+			main.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { f5, Keys.F5 });
+			Assert.Single(Application.OpenForms.OfType<frmOptions>());
 			Click("optionsToolStripMenuItem");
 			return Application.OpenForms.OfType<frmOptions>().Single();
 		}

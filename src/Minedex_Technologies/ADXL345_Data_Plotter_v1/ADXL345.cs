@@ -1011,6 +1011,23 @@ namespace ADXL345_Development_Board
 
 
 
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			// Mono passes no shortcut keys to the menu bar's own items (Options F5, Program F8)
+			foreach (ToolStripMenuItem item in menuStrip1.Items)
+			{
+				if ((item.ShortcutKeys == keyData) && item.Enabled)
+				{
+					item.PerformClick();
+					return true;
+				}
+			}
+
+			return base.ProcessCmdKey(ref msg, keyData);
+		}	// End ProcessCmdKey method
+
+
+
 		private void zgc_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
 			// Retrieve location of mouse click on a plot point			
