@@ -1,8 +1,8 @@
 // Stand-in for the ZedGraph charting library, which no package registry here serves.
 // Written from the ADXL345 Data Plotter's own calls, with only the members it uses: it keeps
 // each pane's curves, objects and axis ranges, sets automatic ranges from the curves' points,
-// finds the curve point nearest a click, and paints each curve and arrow as a line and each
-// text object as text. It draws no axes, grids, legend, symbols, fills or smoothing.
+// finds the curve point nearest a click, and paints the title, each curve and arrow as a line and
+// each text object as text. It draws no axes, grids, legend, symbols, fills or smoothing.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -449,6 +449,14 @@ namespace ZedGraph
 
 			// Text may stand beside the chart area
 			g.ResetClip();
+
+			if (!string.IsNullOrEmpty(Title.Text))
+			{
+				using (Font font = new Font(FontFamily.GenericSansSerif, 12, FontStyle.Bold))
+				{
+					g.DrawString(Title.Text, font, Brushes.Black, Rect.Left + (Rect.Width - g.MeasureString(Title.Text, font).Width) / 2, Rect.Top + 4);
+				}
+			}
 
 			foreach (object obj in GraphObjList)
 			{
