@@ -89,7 +89,7 @@ namespace ADXL345_Development_Board
 			this.Controls.Add(this.buttonClose);
 			this.Controls.Add(this.textBoxHelp);
 			this.Name = "frmHelp";
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Program Help";
 			this.ResumeLayout(false);
 			this.PerformLayout();

@@ -285,7 +285,7 @@ namespace ADXL345_Development_Board
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
 			this.Name = "frmOptions";
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Options";
 			this.Load += new System.EventHandler(this.frmOptions_Load);
 			this.groupBoxColours.ResumeLayout(false);
