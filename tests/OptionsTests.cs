@@ -27,6 +27,19 @@ namespace ADXL345_Development_Board.Tests
 			return Application.OpenForms.OfType<frmOptions>().Single();
 		}
 
+		// Changes the X and XY colours, LSB and title, then closes the form with the given button
+		private static void Change(frmOptions options, string button)
+		{
+			Get<Button>(options, "buttonX").BackColor = Color.Purple;
+			Get<Button>(options, "buttonXY").BackColor = Color.Gold;
+			Get<NumericUpDown>(options, "numericUpDownLSB").Value = 0.01M;
+			Get<TextBox>(options, "textBoxTitle").Text = "Bench run";
+			Get<Button>(options, button).PerformClick();
+			Application.DoEvents();
+
+			Assert.Empty(Application.OpenForms.OfType<frmOptions>());
+		}
+
 		[Fact]
 		public void OkAppliesColourLsbAndTitleAndSavesThem()
 		{
@@ -35,14 +48,7 @@ namespace ADXL345_Development_Board.Tests
 			Get<CheckBox>(main, "checkBoxPlanes").Checked = true;
 			DoubleClick(1, 30 * Settings.Default.LSB);
 
-			Get<Button>(options, "buttonX").BackColor = Color.Purple;
-			Get<Button>(options, "buttonXY").BackColor = Color.Gold;
-			Get<NumericUpDown>(options, "numericUpDownLSB").Value = 0.01M;
-			Get<TextBox>(options, "textBoxTitle").Text = "Bench run";
-			Get<Button>(options, "buttonOK").PerformClick();
-			Application.DoEvents();
-
-			Assert.Empty(Application.OpenForms.OfType<frmOptions>());
+			Change(options, "buttonOK");
 			Assert.Equal(Color.Purple, Curves[0].Line.Color);
 			Assert.Equal(new[] { 10, 30, 50, 20 }.Select(x => x * 0.01), Ys("X"));
 			Assert.Equal("Bench run", main.zgcMain.GraphPane.Title.Text);
@@ -61,13 +67,7 @@ namespace ADXL345_Development_Board.Tests
 			Assert.Equal((decimal)Settings.Default.LSB, Get<NumericUpDown>(options, "numericUpDownLSB").Value);
 			Assert.Equal(Settings.Default.Xcolour, Get<Button>(options, "buttonX").BackColor);
 
-			Get<Button>(options, "buttonX").BackColor = Color.Purple;
-			Get<NumericUpDown>(options, "numericUpDownLSB").Value = 0.01M;
-			Get<TextBox>(options, "textBoxTitle").Text = "Bench run";
-			Get<Button>(options, "buttonCancel").PerformClick();
-			Application.DoEvents();
-
-			Assert.Empty(Application.OpenForms.OfType<frmOptions>());
+			Change(options, "buttonCancel");
 			Assert.NotEqual(Color.Purple, Settings.Default.Xcolour);
 			Assert.NotEqual(0.01, Settings.Default.LSB);
 			Assert.Equal(Settings.Default.Xcolour, Curves[0].Line.Color);
