@@ -324,7 +324,8 @@ namespace ZedGraph
 			using (Font font = new Font(FontFamily.GenericSansSerif, FontSpec.Size))
 			using (Brush brush = new SolidBrush(FontSpec.FontColor))
 			{
-				// Place the text at its chart fraction, aligned as asked
+				// Place the text at its chart fraction; the alignments, in order Left (Top), Center,
+				// Right (Bottom), shift it back by none, half or all of its width (height)
 				SizeF size = g.MeasureString(Text, font);
 				float left = chart.Left + (float)x * chart.Width - size.Width * (int)alignH / 2;
 				float top = chart.Top + (float)y * chart.Height - size.Height * (int)alignV / 2;
