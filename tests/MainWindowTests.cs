@@ -38,6 +38,10 @@ namespace ADXL345_Development_Board.Tests
 			Assert.Equal("4", Text("labelCount"));
 			Assert.Equal(LogPath, Text("labelLogFile"));
 			Assert.True(Get<ToolStripMenuItem>(main, "optionsToolStripMenuItem").Enabled);
+
+			// A log whose header has no ndx column: its data lines start with the time
+			Assert.Empty(Open("HR:MN:SC:1/128s:\tx:\ty:\tz:\n12:00:00:01,10,-20,250\n12:00:00:02,30,-10,240\n"));
+			Assert.Equal(new double[] { 250, 240 }, Ys("Z"));
 		}
 
 		[Fact]

@@ -208,15 +208,6 @@ namespace ADXL345_Development_Board
 							// Data line (header lines start a new session)
 							if (line.IndexOf("HR:MN:SC:") == -1)
 							{
-								if (line.IndexOf("ndx") == -1)
-								{
-									FileFormat = 0;
-								}
-								else
-								{
-									FileFormat = 1;
-								}
-
 								columns = line.Split(',');
 
 								switch (FileFormat)
@@ -239,6 +230,16 @@ namespace ADXL345_Development_Board
 							}
 							else
 							{
+								// Header format: data lines lead with an index column (ndx) or with the time
+								if (line.IndexOf("ndx") == -1)
+								{
+									FileFormat = 1;
+								}
+								else
+								{
+									FileFormat = 0;
+								}
+
 								comboBoxSession.Items.Add(++session);	// Another session added to combo box list
 
 								// Data variables

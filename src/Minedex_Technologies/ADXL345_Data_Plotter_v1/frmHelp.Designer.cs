@@ -43,7 +43,7 @@ namespace ADXL345_Development_Board
 			this.textBoxHelp.Lines = new string[] {
 									"ADXL345 Data Plotter",
 									"",
-									"File > Open (F2): read a log file written by the ADXL345 development board. A line holding HR:MN:SC: starts a session; each line after it is one reading, index,time,x,y,z, in raw counts.",
+									"File > Open (F2): read a log file written by the ADXL345 development board. A line holding HR:MN:SC: starts a session; each line after it is one reading, index,time,x,y,z (time,x,y,z when the header has no ndx), in raw counts.",
 									"",
 									"Session: choose a session in the box, or go to the first (|<<) or the last (>>|). The Samples box shows how many readings it holds.",
 									"",
