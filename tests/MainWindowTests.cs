@@ -23,6 +23,14 @@ namespace ADXL345_Development_Board.Tests
 			Assert.Equal(DataGridViewAutoSizeColumnMode.Fill, Get<DataGridView>(main, "dataGridView1").Columns["X"].AutoSizeMode);
 			Assert.All(new[] { "groupBox1", "groupBox2", "groupBox4" }, box => Assert.False(Get<GroupBox>(main, box).Enabled));
 			Assert.False(Get<ToolStripMenuItem>(main, "optionsToolStripMenuItem").Enabled);
+
+			// Started minimized while Options is the active window, it sizes the plot by its own width
+			frmMain.DisplayForm("frmOptions");
+			Application.DoEvents();
+			frmMain minimized = new frmMain();
+			minimized.WindowState = FormWindowState.Minimized;
+			minimized.Show();
+			Assert.True(Get<SplitContainer>(minimized, "splitContainer1").SplitterDistance > Application.OpenForms.OfType<frmOptions>().Single().Width);
 		}
 
 		[Fact]

@@ -150,12 +150,12 @@ namespace ADXL345_Development_Board
 			
 
 			// Assign panel width to splitter distance property
-			splitContainer1.SplitterDistance = Convert.ToInt16(ActiveForm.Width);
-			panelwidth = Convert.ToInt16(ActiveForm.Width * 0.8);
+			splitContainer1.SplitterDistance = Convert.ToInt16(this.Width);
+			panelwidth = Convert.ToInt16(this.Width * 0.8);
 			
 			// Assign vector panel height to splitter distance property
-			splitContainerMain.SplitterDistance = Convert.ToInt16(ActiveForm.Height);
-			panelheight = Convert.ToInt16(ActiveForm.Height / 3);			
+			splitContainerMain.SplitterDistance = Convert.ToInt16(this.Height);
+			panelheight = Convert.ToInt16(this.Height / 3);			
 		}	// End Form1_Load method
 
 		
