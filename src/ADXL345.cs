@@ -44,7 +44,7 @@ namespace ADXL345_Development_Board
 
 
 
-		public void Form1_Load(object sender, EventArgs e)
+		public void frmMain_Load(object sender, EventArgs e)
 		{
 			// Autogenerate grid view columns from array			
 			dataGridView1.AutoGenerateColumns = true;
@@ -156,7 +156,7 @@ namespace ADXL345_Development_Board
 			// Assign vector panel height to splitter distance property
 			splitContainerMain.SplitterDistance = Convert.ToInt16(this.Height);
 			panelheight = Convert.ToInt16(this.Height / 3);			
-		}	// End Form1_Load method
+		}	// End frmMain_Load method
 
 		
 		
@@ -552,42 +552,42 @@ namespace ADXL345_Development_Board
 
 
 			// Create degree labels to use as boundary markers
-			TextObj degree0  = new TextObj("0°", 0.5, -0.01, CoordType.ChartFraction, AlignH.Center, AlignV.Bottom);
-			degree0.FontSpec.FontColor = Color.Black;
-			degree0.FontSpec.Border.Color = Color.Transparent;
-			degree0.FontSpec.Fill.Color = Color.Transparent;
-			degree0.FontSpec.StringAlignment = StringAlignment.Center;
-			degree0.FontSpec.Size = 12;
-			myPane.GraphObjList.Add(degree0);
+			TextObj degreelabel  = new TextObj("0°", 0.5, -0.01, CoordType.ChartFraction, AlignH.Center, AlignV.Bottom);
+			degreelabel.FontSpec.FontColor = Color.Black;
+			degreelabel.FontSpec.Border.Color = Color.Transparent;
+			degreelabel.FontSpec.Fill.Color = Color.Transparent;
+			degreelabel.FontSpec.StringAlignment = StringAlignment.Center;
+			degreelabel.FontSpec.Size = 12;
+			myPane.GraphObjList.Add(degreelabel);
 			
-			degree0  = new TextObj("90°", 1.005, 0.5, CoordType.ChartFraction, AlignH.Left, AlignV.Center);
-			degree0.FontSpec.FontColor = Color.Black;			
-			degree0.FontSpec.Border.Color = Color.Transparent;
-			degree0.FontSpec.Fill.Color = Color.Transparent;
-			degree0.FontSpec.StringAlignment = StringAlignment.Center;
-			degree0.FontSpec.Size = 12;			
-			myPane.GraphObjList.Add(degree0);
+			degreelabel  = new TextObj("90°", 1.005, 0.5, CoordType.ChartFraction, AlignH.Left, AlignV.Center);
+			degreelabel.FontSpec.FontColor = Color.Black;			
+			degreelabel.FontSpec.Border.Color = Color.Transparent;
+			degreelabel.FontSpec.Fill.Color = Color.Transparent;
+			degreelabel.FontSpec.StringAlignment = StringAlignment.Center;
+			degreelabel.FontSpec.Size = 12;			
+			myPane.GraphObjList.Add(degreelabel);
 
-			degree0  = new TextObj("180°", 0.5, 1.01, CoordType.ChartFraction, AlignH.Center, AlignV.Top);
-			degree0.FontSpec.FontColor = Color.Black;			
-			degree0.FontSpec.Border.Color = Color.Transparent;
-			degree0.FontSpec.Fill.Color = Color.Transparent;
-			degree0.FontSpec.StringAlignment = StringAlignment.Center;
-			degree0.FontSpec.Size = 12;
-			myPane.GraphObjList.Add(degree0);
+			degreelabel  = new TextObj("180°", 0.5, 1.01, CoordType.ChartFraction, AlignH.Center, AlignV.Top);
+			degreelabel.FontSpec.FontColor = Color.Black;			
+			degreelabel.FontSpec.Border.Color = Color.Transparent;
+			degreelabel.FontSpec.Fill.Color = Color.Transparent;
+			degreelabel.FontSpec.StringAlignment = StringAlignment.Center;
+			degreelabel.FontSpec.Size = 12;
+			myPane.GraphObjList.Add(degreelabel);
 
-			degree0  = new TextObj("270°", -0.01, 0.5, CoordType.ChartFraction, AlignH.Right, AlignV.Center);
-			degree0.FontSpec.FontColor = Color.Black;			
-			degree0.FontSpec.Border.Color = Color.Transparent;
-			degree0.FontSpec.Fill.Color = Color.Transparent;
-			degree0.FontSpec.StringAlignment = StringAlignment.Center;
-			degree0.FontSpec.Size = 12;			
-			myPane.GraphObjList.Add(degree0);
+			degreelabel  = new TextObj("270°", -0.01, 0.5, CoordType.ChartFraction, AlignH.Right, AlignV.Center);
+			degreelabel.FontSpec.FontColor = Color.Black;			
+			degreelabel.FontSpec.Border.Color = Color.Transparent;
+			degreelabel.FontSpec.Fill.Color = Color.Transparent;
+			degreelabel.FontSpec.StringAlignment = StringAlignment.Center;
+			degreelabel.FontSpec.Size = 12;			
+			myPane.GraphObjList.Add(degreelabel);
 
 
 			// Create plane labels
-			TextObj ccordinate1;
-			TextObj ccordinate2;
+			TextObj coordinate1;
+			TextObj coordinate2;
 
 			switch (graphlabel)
 			{
@@ -595,63 +595,63 @@ namespace ADXL345_Development_Board
 					myPane.XAxis.Title.Text = " ";
 					myPane.YAxis.Title.Text = " ";
 
-					ccordinate1 = new TextObj("X", 0, 1.02, CoordType.ChartFraction, AlignH.Left, AlignV.Top);
-					ccordinate1.FontSpec.FontColor = Color.Black;
-					ccordinate1.FontSpec.Border.Color = Color.Transparent;
-					ccordinate1.FontSpec.Fill.Color = Color.Transparent;
-					ccordinate1.FontSpec.StringAlignment = StringAlignment.Center;					
-					ccordinate1.FontSpec.Size = 20;
-					myPane.GraphObjList.Add(ccordinate1);
+					coordinate1 = new TextObj("X", 0, 1.02, CoordType.ChartFraction, AlignH.Left, AlignV.Top);
+					coordinate1.FontSpec.FontColor = Color.Black;
+					coordinate1.FontSpec.Border.Color = Color.Transparent;
+					coordinate1.FontSpec.Fill.Color = Color.Transparent;
+					coordinate1.FontSpec.StringAlignment = StringAlignment.Center;					
+					coordinate1.FontSpec.Size = 20;
+					myPane.GraphObjList.Add(coordinate1);
 				
-					ccordinate2 = new TextObj("Y", -0.02, 1, CoordType.ChartFraction, AlignH.Right, AlignV.Bottom);
-					ccordinate2.FontSpec.FontColor = Color.Black;
-					ccordinate2.FontSpec.Border.Color = Color.Transparent;
-					ccordinate2.FontSpec.Fill.Color = Color.Transparent;
-					ccordinate2.FontSpec.StringAlignment = StringAlignment.Center;
-					ccordinate2.FontSpec.Size = 20;
-					myPane.GraphObjList.Add(ccordinate2);
+					coordinate2 = new TextObj("Y", -0.02, 1, CoordType.ChartFraction, AlignH.Right, AlignV.Bottom);
+					coordinate2.FontSpec.FontColor = Color.Black;
+					coordinate2.FontSpec.Border.Color = Color.Transparent;
+					coordinate2.FontSpec.Fill.Color = Color.Transparent;
+					coordinate2.FontSpec.StringAlignment = StringAlignment.Center;
+					coordinate2.FontSpec.Size = 20;
+					myPane.GraphObjList.Add(coordinate2);
 
 					break;
 				case "XZ Plane":					
 					myPane.XAxis.Title.Text = " ";
 					myPane.YAxis.Title.Text = " ";
 
-					ccordinate1 = new TextObj("X", 0, 1.02, CoordType.ChartFraction, AlignH.Left, AlignV.Top);
-					ccordinate1.FontSpec.FontColor = Color.Black;
-					ccordinate1.FontSpec.Border.Color = Color.Transparent;
-					ccordinate1.FontSpec.Fill.Color = Color.Transparent;
-					ccordinate1.FontSpec.StringAlignment = StringAlignment.Center;					
-					ccordinate1.FontSpec.Size = 20;
-					myPane.GraphObjList.Add(ccordinate1);
+					coordinate1 = new TextObj("X", 0, 1.02, CoordType.ChartFraction, AlignH.Left, AlignV.Top);
+					coordinate1.FontSpec.FontColor = Color.Black;
+					coordinate1.FontSpec.Border.Color = Color.Transparent;
+					coordinate1.FontSpec.Fill.Color = Color.Transparent;
+					coordinate1.FontSpec.StringAlignment = StringAlignment.Center;					
+					coordinate1.FontSpec.Size = 20;
+					myPane.GraphObjList.Add(coordinate1);
 				
-					ccordinate2 = new TextObj("Z", -0.02, 1, CoordType.ChartFraction, AlignH.Right, AlignV.Bottom);
-					ccordinate2.FontSpec.FontColor = Color.Black;
-					ccordinate2.FontSpec.Border.Color = Color.Transparent;
-					ccordinate2.FontSpec.Fill.Color = Color.Transparent;
-					ccordinate2.FontSpec.StringAlignment = StringAlignment.Center;
-					ccordinate2.FontSpec.Size = 20;
-					myPane.GraphObjList.Add(ccordinate2);
+					coordinate2 = new TextObj("Z", -0.02, 1, CoordType.ChartFraction, AlignH.Right, AlignV.Bottom);
+					coordinate2.FontSpec.FontColor = Color.Black;
+					coordinate2.FontSpec.Border.Color = Color.Transparent;
+					coordinate2.FontSpec.Fill.Color = Color.Transparent;
+					coordinate2.FontSpec.StringAlignment = StringAlignment.Center;
+					coordinate2.FontSpec.Size = 20;
+					myPane.GraphObjList.Add(coordinate2);
 					
 					break;
 				case "YZ Plane":
 					myPane.XAxis.Title.Text = " ";
 					myPane.YAxis.Title.Text = " ";
 					
-					ccordinate1 = new TextObj("Y", 0, 1.02, CoordType.ChartFraction, AlignH.Left, AlignV.Top);
-					ccordinate1.FontSpec.FontColor = Color.Black;
-					ccordinate1.FontSpec.Border.Color = Color.Transparent;
-					ccordinate1.FontSpec.Fill.Color = Color.Transparent;
-					ccordinate1.FontSpec.StringAlignment = StringAlignment.Center;					
-					ccordinate1.FontSpec.Size = 20;
-					myPane.GraphObjList.Add(ccordinate1);
+					coordinate1 = new TextObj("Y", 0, 1.02, CoordType.ChartFraction, AlignH.Left, AlignV.Top);
+					coordinate1.FontSpec.FontColor = Color.Black;
+					coordinate1.FontSpec.Border.Color = Color.Transparent;
+					coordinate1.FontSpec.Fill.Color = Color.Transparent;
+					coordinate1.FontSpec.StringAlignment = StringAlignment.Center;					
+					coordinate1.FontSpec.Size = 20;
+					myPane.GraphObjList.Add(coordinate1);
 				
-					ccordinate2 = new TextObj("Z", -0.02, 1, CoordType.ChartFraction, AlignH.Right, AlignV.Bottom);
-					ccordinate2.FontSpec.FontColor = Color.Black;
-					ccordinate2.FontSpec.Border.Color = Color.Transparent;
-					ccordinate2.FontSpec.Fill.Color = Color.Transparent;
-					ccordinate2.FontSpec.StringAlignment = StringAlignment.Center;
-					ccordinate2.FontSpec.Size = 20;
-					myPane.GraphObjList.Add(ccordinate2);
+					coordinate2 = new TextObj("Z", -0.02, 1, CoordType.ChartFraction, AlignH.Right, AlignV.Bottom);
+					coordinate2.FontSpec.FontColor = Color.Black;
+					coordinate2.FontSpec.Border.Color = Color.Transparent;
+					coordinate2.FontSpec.Fill.Color = Color.Transparent;
+					coordinate2.FontSpec.StringAlignment = StringAlignment.Center;
+					coordinate2.FontSpec.Size = 20;
+					myPane.GraphObjList.Add(coordinate2);
 					
 					break;
 			}
@@ -772,7 +772,7 @@ namespace ADXL345_Development_Board
 
 				// Create line that indicates the vector azimuth from polar axis center
 				float arrowsize = 16;
-				float sum;	// Magnitude of vector
+				float magnitude;	// Magnitude of vector
 				
 				Color acolor = Color.Black;
 				
@@ -795,14 +795,14 @@ namespace ADXL345_Development_Board
 					myLine = new ArrowObj(acolor, arrowsize, 0, 0, (float)xdata[index], (float)ydata[index]);
 
 					// Compute magnitude of vector
-					sum = (float)Math.Sqrt(Math.Pow((xdata[index]), 2) + Math.Pow((ydata[index]), 2));
+					magnitude = (float)Math.Sqrt(Math.Pow((xdata[index]), 2) + Math.Pow((ydata[index]), 2));
 				}
 				else
 				{	
 					myLine = new ArrowObj(acolor, arrowsize, 0, 0, (float)xdata[index] * lsb, (float)ydata[index] * lsb);
 
 					// Compute magnitude of vector
-					sum = (float)(Math.Sqrt(Math.Pow((xdata[index]), 2) + Math.Pow((ydata[index]), 2)) * lsb);
+					magnitude = (float)(Math.Sqrt(Math.Pow((xdata[index]), 2) + Math.Pow((ydata[index]), 2)) * lsb);
 				}   // End Radio Button 2 selection state
 
 
@@ -821,7 +821,7 @@ namespace ADXL345_Development_Board
 				
 				
 				
-				string result = sum.ToString("F2", CultureInfo.InvariantCulture) + "  < " + azimuth.ToString("F2", CultureInfo.InvariantCulture) + "°";
+				string result = magnitude.ToString("F2", CultureInfo.InvariantCulture) + "  < " + azimuth.ToString("F2", CultureInfo.InvariantCulture) + "°";
 				TextObj vectorresult = new TextObj(result, 0.0, -0.01, CoordType.ChartFraction, AlignH.Left, AlignV.Bottom);
 						
 				vectorresult.FontSpec.FontColor = Color.Black;
@@ -891,28 +891,28 @@ namespace ADXL345_Development_Board
 		private void cbX_CheckedChanged(object sender, EventArgs e)
 		{
 			PlotGraph(zgcMain);
-		}	// End checkBox1_CheckedChanged event
+		}	// End cbX_CheckedChanged event
 		
 
 		
 		private void cbY_CheckedChanged(object sender, EventArgs e)
 		{
 			PlotGraph(zgcMain);
-		}	// End checkbox2_CheckedChanges event
+		}	// End cbY_CheckedChanged event
 		
 
 
 		private void cbZ_CheckedChanged(object sender, EventArgs e)
 		{
 			PlotGraph(zgcMain);
-		}	// End checkBox3_CheckedChanged event
+		}	// End cbZ_CheckedChanged event
 		
 		
 		
-		private void checkBox4_CheckedChanged(object sender, EventArgs e)
+		private void cbSymbols_CheckedChanged(object sender, EventArgs e)
 		{
 			PlotGraph(zgcMain);
-		}    // End checkbox4_CheckedChanged event
+		}    // End cbSymbols_CheckedChanged event
 		
 		
 		
@@ -1111,7 +1111,7 @@ namespace ADXL345_Development_Board
 			ClearGraphArea(zgcYZ);
 			labelRoll.Text = "";
 			labelPitch.Text = "";
-		}	// End comboBoxSession_SelectedIndexHanged event
+		}	// End comboBoxSession_SelectedIndexChanged event
 		
 		
 		
@@ -1133,7 +1133,7 @@ namespace ADXL345_Development_Board
 				splitContainer1.SplitterDistance = Convert.ToInt16(ActiveForm.Width);
 				dataGridView1.Visible = false;
 			}
-		}	// End checkBoxTable_CheckedHanged event
+		}	// End checkBoxTable_CheckedChanged event
 		
 		
 		
@@ -1147,7 +1147,7 @@ namespace ADXL345_Development_Board
 		private void buttonLast_Click(object sender, EventArgs e)
 		{
 			comboBoxSession.SelectedIndex = comboBoxSession.Items.Count - 1;
-		}	// End buttonLast-Click event
+		}	// End buttonLast_Click event
 		
 		
 		
@@ -1168,7 +1168,7 @@ namespace ADXL345_Development_Board
 				zgcXZ.Visible = false;
 				zgcYZ.Visible = false;
 			}
-		}	// End checkBox Planes_CheckedChanged analysis event
+		}	// End checkBoxPlanes_CheckedChanged event
 		
 		
 		

@@ -339,7 +339,7 @@ namespace ADXL345_Development_Board
 			this.cbSymbols.Text = "Data Points";
 			this.toolTip1.SetToolTip(this.cbSymbols, "Display data point symbols");
 			this.cbSymbols.UseVisualStyleBackColor = true;
-			this.cbSymbols.CheckedChanged += new System.EventHandler(this.checkBox4_CheckedChanged);
+			this.cbSymbols.CheckedChanged += new System.EventHandler(this.cbSymbols_CheckedChanged);
 			// 
 			// cbY
 			// 
@@ -780,7 +780,7 @@ namespace ADXL345_Development_Board
 			this.Name = "frmMain";
 			this.Text = "ADXL345 Data Plotter";
 			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Load += new System.EventHandler(this.frmMain_Load);
 			this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmMain_KeyPress);
 			this.menuStrip1.ResumeLayout(false);
 			this.menuStrip1.PerformLayout();
