@@ -150,12 +150,12 @@ namespace ADXL345_Development_Board
 			
 
 			// Assign panel width to splitter distance property
-			splitContainer1.SplitterDistance = Convert.ToInt16(this.Width);
+			splitContainer1.SplitterDistance = this.Width;
 			panelwidth = Convert.ToInt16(this.Width * 0.8);
 			
 			// Assign vector panel height to splitter distance property
-			splitContainerMain.SplitterDistance = Convert.ToInt16(this.Height);
-			panelheight = Convert.ToInt16(this.Height / 3);			
+			splitContainerMain.SplitterDistance = this.Height;
+			panelheight = this.Height / 3;			
 		}	// End frmMain_Load method
 
 		
@@ -184,7 +184,6 @@ namespace ADXL345_Development_Board
 
 				string line;
 				string[] columns;
-				double count = 0;
 				
 								
 				// Clear session index and reinitialize session data variables
@@ -225,8 +224,6 @@ namespace ADXL345_Development_Board
 										zSessionData[session].Add(Convert.ToInt16(columns[3]));
 										break;
 								}
-								
-								count++;
 							}
 							else
 							{
@@ -252,8 +249,6 @@ namespace ADXL345_Development_Board
 								xSessionData.Add(x);
 								ySessionData.Add(y);
 								zSessionData.Add(z);
-
-								count = 0;
 							}
 						}   // End while loop
 
@@ -346,24 +341,21 @@ namespace ADXL345_Development_Board
 				myPane.YAxis.Title.Text = "Raw";
 				foreach (int x in xSessionData[session])
 				{
-					double raw = (double)x;
-					xdata.Add(count, raw);
+					xdata.Add(count, x);
 					count++;
 				}
 
 				count = 0;
 				foreach (int y in ySessionData[session])
 				{
-					double raw = (double)y;
-					ydata.Add(count, raw);
+					ydata.Add(count, y);
 					count++;
 				}
 
 				count = 0;
 				foreach (int z in zSessionData[session])
 				{
-					double raw = (double)z;
-					zdata.Add(count, raw);
+					zdata.Add(count, z);
 					count++;
 				}
 
@@ -375,24 +367,21 @@ namespace ADXL345_Development_Board
 		
 				foreach (int x in xSessionData[session])
 				{
-					double xg = (double)x;
-					xdata.Add(count, xg * lsb);
+					xdata.Add(count, x * lsb);
 					count++;
 				}
 
 				count = 0;
 				foreach (int y in ySessionData[session])
 				{
-					double yg = (double)y;
-					ydata.Add(count, yg * lsb);
+					ydata.Add(count, y * lsb);
 					count++;
 				}
 
 				count = 0;
 				foreach (int z in zSessionData[session])
 				{
-					double zg = (double)z;
-					zdata.Add(count, zg * lsb);
+					zdata.Add(count, z * lsb);
 					count++;
 				}
 			}   // End Radio Button 2 selected condition
@@ -417,9 +406,9 @@ namespace ADXL345_Development_Board
 							myCurve.Line.IsSmooth = true;
 							myCurve.Line.SmoothTension = Settings.Default.Tension;
 						}
-						myCurve.Line.Width = (float)Settings.Default.Width;
+						myCurve.Line.Width = Settings.Default.Width;
 						myCurve.Line.IsAntiAlias = true;
-						myCurve.Symbol.Size = (float)Settings.Default.SymbolsSize;
+						myCurve.Symbol.Size = Settings.Default.SymbolsSize;
 					}
 					else
 					{
@@ -429,9 +418,9 @@ namespace ADXL345_Development_Board
 							myCurve.Line.IsSmooth = true;
 							myCurve.Line.SmoothTension = Settings.Default.Tension;
 						}
-						myCurve.Line.Width = (float)Settings.Default.Width;
+						myCurve.Line.Width = Settings.Default.Width;
 						myCurve.Line.IsAntiAlias = true;
-						myCurve.Symbol.Size = (float)Settings.Default.SymbolsSize;
+						myCurve.Symbol.Size = Settings.Default.SymbolsSize;
 					}
 				}
 
@@ -446,9 +435,9 @@ namespace ADXL345_Development_Board
 							myCurve.Line.IsSmooth = true;
 							myCurve.Line.SmoothTension = Settings.Default.Tension;
 						}
-						myCurve.Line.Width = (float)Settings.Default.Width;
+						myCurve.Line.Width = Settings.Default.Width;
 						myCurve.Line.IsAntiAlias = true;
-						myCurve.Symbol.Size = (float)Settings.Default.SymbolsSize;
+						myCurve.Symbol.Size = Settings.Default.SymbolsSize;
 					}
 					else
 					{
@@ -458,9 +447,9 @@ namespace ADXL345_Development_Board
 							myCurve.Line.IsSmooth = true;
 							myCurve.Line.SmoothTension = Settings.Default.Tension;
 						}
-						myCurve.Line.Width = (float)Settings.Default.Width;
+						myCurve.Line.Width = Settings.Default.Width;
 						myCurve.Line.IsAntiAlias = true;
-						myCurve.Symbol.Size = (float)Settings.Default.SymbolsSize;
+						myCurve.Symbol.Size = Settings.Default.SymbolsSize;
 					}
 				}
 
@@ -475,9 +464,9 @@ namespace ADXL345_Development_Board
 							myCurve.Line.IsSmooth = true;
 							myCurve.Line.SmoothTension = Settings.Default.Tension;
 						}
-						myCurve.Line.Width = (float)Settings.Default.Width;
+						myCurve.Line.Width = Settings.Default.Width;
 						myCurve.Line.IsAntiAlias = true;
-						myCurve.Symbol.Size = (float)Settings.Default.SymbolsSize;
+						myCurve.Symbol.Size = Settings.Default.SymbolsSize;
 					}
 					else
 					{
@@ -487,9 +476,9 @@ namespace ADXL345_Development_Board
 							myCurve.Line.IsSmooth = true;
 							myCurve.Line.SmoothTension = Settings.Default.Tension;
 						}
-						myCurve.Line.Width = (float)Settings.Default.Width;
+						myCurve.Line.Width = Settings.Default.Width;
 						myCurve.Line.IsAntiAlias = true;
-						myCurve.Symbol.Size = (float)Settings.Default.SymbolsSize;
+						myCurve.Symbol.Size = Settings.Default.SymbolsSize;
 					}
 				}
 			
@@ -677,35 +666,35 @@ namespace ADXL345_Development_Board
 			
 			decimal max = 0;
 
-			if (Math.Abs(Convert.ToDecimal(xSessionData[session][index])) > max)
+			if (Math.Abs(xSessionData[session][index]) > max)
 			{
-				max = Math.Abs(Convert.ToDecimal(xSessionData[session][index]));
+				max = Math.Abs(xSessionData[session][index]);
 			}
 
-			if (Math.Abs(Convert.ToDecimal(ySessionData[session][index])) > max)
+			if (Math.Abs(ySessionData[session][index]) > max)
 			{
-				max = Math.Abs(Convert.ToDecimal(ySessionData[session][index]));
+				max = Math.Abs(ySessionData[session][index]);
 			}
 
-			if (Math.Abs(Convert.ToDecimal(zSessionData[session][index])) > max)
+			if (Math.Abs(zSessionData[session][index]) > max)
 			{
-				max = Math.Abs(Convert.ToDecimal(zSessionData[session][index]));
+				max = Math.Abs(zSessionData[session][index]);
 			}
 
 			
 			
-			max = max * (decimal)1.05;
+			max = max * 1.05m;
 
 			if (!rbRaw.Checked)
 			{
-				max = max * (decimal)1.05 * (decimal)lsb;
+				max = max * 1.05m * (decimal)lsb;
 			}
 						
-			myPane.XAxis.Scale.Min = (float)max * (float)(-1.0);
+			myPane.XAxis.Scale.Min = -(float)max;
 			myPane.XAxis.Scale.Max = (float)max;
 			
 			myPane.YAxis.Scale.Max = (float)max;
-			myPane.YAxis.Scale.Min = (float)max * (float)(-1.0);
+			myPane.YAxis.Scale.Min = -(float)max;
 
 
 			// Create 24 polar lines
@@ -761,7 +750,7 @@ namespace ADXL345_Development_Board
 
 				for (int i = 0; i < 24; i++)
 				{
-					myLine = new ArrowObj(Color.Black, 0, 0, 0, (float)plist[limit - 1][i].X, (float)plist[limit - 1][i].Y);
+					myLine = new ArrowObj(Color.Black, 0, 0, 0, plist[limit - 1][i].X, plist[limit - 1][i].Y);
 					myLine.Line.Style = System.Drawing.Drawing2D.DashStyle.Custom;
 					myLine.Line.DashOn = 1;
 					myLine.Line.DashOff = 4;
@@ -792,14 +781,14 @@ namespace ADXL345_Development_Board
 
 				if (rbRaw.Checked)
 				{					
-					myLine = new ArrowObj(acolor, arrowsize, 0, 0, (float)xdata[index], (float)ydata[index]);
+					myLine = new ArrowObj(acolor, arrowsize, 0, 0, xdata[index], ydata[index]);
 
 					// Compute magnitude of vector
 					magnitude = (float)Math.Sqrt(Math.Pow((xdata[index]), 2) + Math.Pow((ydata[index]), 2));
 				}
 				else
 				{	
-					myLine = new ArrowObj(acolor, arrowsize, 0, 0, (float)xdata[index] * lsb, (float)ydata[index] * lsb);
+					myLine = new ArrowObj(acolor, arrowsize, 0, 0, xdata[index] * lsb, ydata[index] * lsb);
 
 					// Compute magnitude of vector
 					magnitude = (float)(Math.Sqrt(Math.Pow((xdata[index]), 2) + Math.Pow((ydata[index]), 2)) * lsb);
@@ -816,7 +805,7 @@ namespace ADXL345_Development_Board
 
 				
 				// Compute vector angle
-				double azimuth = GetAngle((double)xdata[index], (double)ydata[index]);
+				double azimuth = GetAngle(xdata[index], ydata[index]);
 				
 				
 				
@@ -856,15 +845,15 @@ namespace ADXL345_Development_Board
 		{			
 			if ((x >= 0) && (y >= 0))
 			{
-				return Math.Atan((double)x / (double)y) * 180 / Math.PI;
+				return Math.Atan(x / y) * 180 / Math.PI;
 			}	
 			else if ((x < 0) && (y >= 0))
 			{
-				return 360 + Math.Atan((double)x / (double)y) * 180 / Math.PI;
+				return 360 + Math.Atan(x / y) * 180 / Math.PI;
 			}
 			else
 			{
-				return 180 + Math.Atan((double)x / (double)y) * 180 / Math.PI;
+				return 180 + Math.Atan(x / y) * 180 / Math.PI;
 			}
 		}	// End angle computation method		
 
@@ -875,13 +864,13 @@ namespace ADXL345_Development_Board
 			double accelval;
 			
 			// Compute atan for pitch angle
-			accelval = Math.Sqrt(Math.Pow((double)y, 2) + Math.Pow((double)z, 2));
+			accelval = Math.Sqrt(Math.Pow(y, 2) + Math.Pow(z, 2));
 			accelval = x / accelval;
 			labelPitch.Text = (Math.Atan(accelval) * 180 / Math.PI).ToString("F2", CultureInfo.InvariantCulture) + "°";
 			
 			
 			// Compute atan for roll angle
-			accelval = Math.Sqrt(Math.Pow((double)x, 2) + Math.Pow((double)z, 2));
+			accelval = Math.Sqrt(Math.Pow(x, 2) + Math.Pow(z, 2));
 			accelval = y / accelval;
 			labelRoll.Text = (Math.Atan(accelval) * 180 / Math.PI).ToString("F2", CultureInfo.InvariantCulture) + "°";
 		}
@@ -1130,7 +1119,7 @@ namespace ADXL345_Development_Board
 			else
 			{
 				panelwidth = splitContainer1.SplitterDistance;
-				splitContainer1.SplitterDistance = Convert.ToInt16(ActiveForm.Width);
+				splitContainer1.SplitterDistance = ActiveForm.Width;
 				dataGridView1.Visible = false;
 			}
 		}	// End checkBoxTable_CheckedChanged event
@@ -1163,7 +1152,7 @@ namespace ADXL345_Development_Board
 			else
 			{
 				panelheight = splitContainerMain.SplitterDistance;
-				splitContainerMain.SplitterDistance = Convert.ToInt16(ActiveForm.Height);
+				splitContainerMain.SplitterDistance = ActiveForm.Height;
 				zgcXY.Visible = false;
 				zgcXZ.Visible = false;
 				zgcYZ.Visible = false;
