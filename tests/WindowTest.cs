@@ -44,6 +44,8 @@ namespace ADXL345_Development_Board.Tests
 			frmMain.logfile = null;
 			frmMain.graphtitle = "";
 			main = new frmMain();
+			Get<FileDialog>(main, "openFileDialog1").InitialDirectory = Environment.CurrentDirectory;
+			Get<FileDialog>(main, "saveFileDialog1").InitialDirectory = Environment.CurrentDirectory;
 			main.Show();
 			Application.DoEvents();
 		}
