@@ -262,6 +262,7 @@ namespace ADXL345_Development_Board
 						groupBox2.Enabled = true;
 						groupBox4.Enabled = true;
 						optionsToolStripMenuItem.Enabled = true;
+						saveAsToolStripMenuItem.Enabled = true;
 
 						// Show log file name
 						labelLogFile.Text = logfile;
@@ -289,7 +290,11 @@ namespace ADXL345_Development_Board
 					zgcMain.Refresh();
 					
 					labelLogFile.Text = "";
+					groupBox1.Enabled = false;
+					groupBox2.Enabled = false;
+					groupBox4.Enabled = false;
 					optionsToolStripMenuItem.Enabled = false;
+					saveAsToolStripMenuItem.Enabled = false;
 				}
 			}
 		}	// End openToolStripMenuItem_Click method

@@ -55,8 +55,13 @@ namespace ADXL345_Development_Board.Tests
 		[Fact]
 		public void OpenDataLineBeforeAnyHeaderWarns()
 		{
+			Open(TwoSessions);
 			Assert.Equal("Read File", Open("0,12:00:00:01,10,-20,250\n" + TwoSessions).Single().Split('|')[0]);
 			Assert.False(Get<ToolStripMenuItem>(main, "optionsToolStripMenuItem").Enabled);
+
+			// No session was read: the plot choices and Save Session are shut
+			Assert.All(new[] { "groupBox1", "groupBox2", "groupBox4" }, box => Assert.False(Get<GroupBox>(main, box).Enabled));
+			Assert.False(Get<ToolStripMenuItem>(main, "saveAsToolStripMenuItem").Enabled);
 		}
 
 		[Fact]
