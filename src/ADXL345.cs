@@ -1031,7 +1031,10 @@ namespace ADXL345_Development_Board
 						
 			if ((session >= 0) && (session < tSessionData.Count) && (tSessionData[session].Count) > 0)
 			{
-				zgcMain.GraphPane.FindNearestObject(pointClicked, this.CreateGraphics(), out nearestObject, out index);				
+				using (Graphics graphics = this.CreateGraphics())
+				{
+					zgcMain.GraphPane.FindNearestObject(pointClicked, graphics, out nearestObject, out index);
+				}
 				
 				// Ignore clicks that are not near a plot point
 				if (index < 0)
